@@ -9,13 +9,13 @@ namespace MidiKeyboard.Runtime
 		internal static RuntimeTypeHandle GetTypeHandle(int token)
 		{
 			// The token must be a type token valid in that module.
-			return MetadataTokenResolver.module.GetRuntimeTypeHandleFromMetadataToken(token);
+			return module.GetRuntimeTypeHandleFromMetadataToken(token);
 		}
 
 	    [MethodImpl(MethodImplOptions.NoInlining)]
 		internal static RuntimeFieldHandle GetFieldHandle(int token)
 		{
-			return MetadataTokenResolver.module.GetRuntimeFieldHandleFromMetadataToken(token);
+			return module.GetRuntimeFieldHandleFromMetadataToken(token);
 		}
         [MethodImpl(MethodImplOptions.NoInlining)]
 		public MetadataTokenResolver()
